@@ -1,0 +1,13 @@
+namespace Infragistics.Win
+{
+    /// <summary>
+    /// Where the grabhandle of a dropdown is located.
+    /// </summary>
+    public enum GrabHandleLocation
+    {
+        /// <summary>
+        /// The dropdown has no grabhandle.
+        /// </summary>
+        None
+    }
+}
