@@ -1,7 +1,8 @@
 namespace Infragistics.Win
 {
     /// <summary>
-    /// Manages the dropdowns described by <see cref="DropDownManagerParameters"/>.
+    /// The dropdown manager that <see cref="DropDownManagerParameters"/> are for; this part of the
+    /// library holds only the delegate those parameters use.
     /// </summary>
     public class DropDownManager
     {
